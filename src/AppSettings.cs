@@ -1,0 +1,35 @@
+namespace Obsalin
+{
+    public class AppSettings
+    {
+        public string PhoneFormat { get; set; }
+        public string FilterPhoneInitial { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public bool IsSaveOnlyHasPhone { get; set; }
+        public int IntervalListMin { get; set; }
+        public int IntervalListMax { get; set; }
+        public int IntervalNextPageMin { get; set; }
+        public int IntervalNextPageMax { get; set; }
+        public int IntervalDetailMin { get; set; }
+        public int IntervalDetailMax { get; set; }
+        public string FilterUrls { get; set; }
+
+
+        public AppSettings()
+        {
+            Username = "";
+            Password = "";
+            PhoneFormat = "w1wafb3f92899wb593e8cw28f6e9a14f";
+            FilterPhoneInitial = "e8f5a02f4fd92f421b5852773483bbe2";
+            IsSaveOnlyHasPhone = false;
+            IntervalListMin = 1;
+            IntervalListMax = 5;
+            IntervalNextPageMin = 1;
+            IntervalNextPageMax = 5;
+            IntervalDetailMin = 1;
+            IntervalDetailMax = 5;
+            FilterUrls = "wdd76230724w52e111a333c20c0fw838";
+        }
+    }
+}
