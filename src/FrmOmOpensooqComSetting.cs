@@ -158,7 +158,7 @@ namespace Obsalin
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var arrInitial = FilterPhoneInitial.Text.Split(Module1.SERT("浱", 1947299146), StringSplitOptions.None);
+                        var arrInitial = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("浱", 1947299146) }, StringSplitOptions.None);
                         var list = new List<string>();
 
                         foreach (var item in arrInitial)
