@@ -86,24 +86,23 @@ namespace Leads.Tests
         [Fact]
         public void PhoneFormatAndInitialsAreStoredAndShown()
         {
-            var session = new AppSession("test", "test", new AppSettings { PhoneFormat = "", FilterPhoneInitial = "" });
-            using (var form = new FrmOmOpensooqComSetting(session))
+            var cfg = new AppSettings { PhoneFormat = "", FilterPhoneInitial = "" };
+            using (var form = Open(cfg))
             {
-                form.Show();
                 var info = Find<Label>(form, "FilterPhoneInitialInfo");
                 var initialInfo = info.Text;
 
                 Find<ComboBox>(form, "PhoneFormat").SelectedIndex = 0;
                 Find<TextBox>(form, "FilterPhoneInitial").Text = "97";
 
-                Assert.Equal("+968 9123 4567", session.Cfg.PhoneFormat);
-                Assert.Equal("97", session.Cfg.FilterPhoneInitial);
+                Assert.Equal("+968 9123 4567", cfg.PhoneFormat);
+                Assert.Equal("97", cfg.FilterPhoneInitial);
                 Assert.Contains("97", info.Text);
                 Assert.Contains(BaseConfig<CT>.Current.PhoneInitial, info.Text);
                 Assert.NotEqual(initialInfo, info.Text);
 
                 Find<TextBox>(form, "FilterPhoneInitial").Text = "";
-                Assert.Equal("", session.Cfg.FilterPhoneInitial);
+                Assert.Equal("", cfg.FilterPhoneInitial);
                 Assert.Equal(initialInfo, info.Text);
             }
         }
@@ -111,16 +110,15 @@ namespace Leads.Tests
         [Fact]
         public void TickingSaveOnlyHasPhoneIsStored()
         {
-            var session = new AppSession("test", "test", new AppSettings());
-            using (var form = new FrmOmOpensooqComSetting(session))
+            var cfg = new AppSettings();
+            using (var form = Open(cfg))
             {
-                form.Show();
                 var box = Find<CheckBox>(form, "IsSaveOnlyHasPhone");
 
                 box.Checked = true;
-                Assert.True(session.Cfg.IsSaveOnlyHasPhone);
+                Assert.True(cfg.IsSaveOnlyHasPhone);
                 box.Checked = false;
-                Assert.False(session.Cfg.IsSaveOnlyHasPhone);
+                Assert.False(cfg.IsSaveOnlyHasPhone);
             }
         }
 
