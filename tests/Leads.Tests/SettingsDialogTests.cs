@@ -148,6 +148,7 @@ namespace Leads.Tests
                     Assert.Equal("Saring", Find<Control>(form, "TabFilters").Text);
                     Assert.Equal("Masuk", Find<Control>(form, "LblLogin").Text);
                     Assert.Equal("Atur ulang", Find<Control>(form, "BtnReset").Text);
+                    Assert.NotEqual(Find<Control>(form, "LblIntervalDetail").Text, Find<Control>(form, "LblIntervalList").Text);
                 }
             }
             finally
