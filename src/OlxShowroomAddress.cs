@@ -4,7 +4,6 @@
  * nulls and free text is accepted, and callers decide how to format or combine it. The static
  * Marker methods return fixed literals and share no state with the address.
  */
-using Obsalin;
 
 
 namespace Obsalin

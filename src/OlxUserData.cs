@@ -6,7 +6,6 @@
  * something assigns it. The static Marker methods sit beside the data and share no state with it;
  * each only returns its own fixed literal.
  */
-using Obsalin;
 
 namespace Obsalin
 {

@@ -3,7 +3,6 @@
  * in OlxUserData.images. The static Marker methods return fixed literals and touch none of these
  * properties.
  */
-using Obsalin;
 
 
 namespace Obsalin
