@@ -76,8 +76,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -151,10 +150,9 @@ namespace Obsalin
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var format = PhoneFormat.Text;
                     var start = Module1.SERT("뗄", 660190700);
                     var end = Module1.SERT("\uF232", 1588326939);
-                    var result = StringHelper.GetBetween(format, start, end);
+                    var result = StringHelper.GetBetween(PhoneFormat.Text, start, end);
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
